@@ -16,14 +16,14 @@ public class Level2_Unlocker : MonoBehaviour {
 
 	}
 	void Update () {
-		if (object.Equals(BallReached2, 2))
+		if (object.Equals(PlayerPrefs.GetInt(BallReached2), 2))
 		{
 			Buy1.active = false;
 			Play1.active = true;
 			Price.active = true;
 			Jewels.active = true;
 		}
-		else if (object.Equals(BallReached2, 0))
+		else if (object.Equals(PlayerPrefs.GetInt(BallReached2), 0))
 		{
 			Buy1.active = true;
 			Play1.active = false;

@@ -23,7 +23,7 @@ public class Level3_Unlocker : MonoBehaviour {
 	// Update is called once per frame
 	void Update() {
 	
-		if (object.Equals(BallReached3, 3)) {
+		if (object.Equals(PlayerPrefs.GetInt(BallReached3), 3)) {
 			Buy1.active = false;
 			Play1.active = true;
 			Price.active = true;

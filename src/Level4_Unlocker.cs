@@ -23,7 +23,7 @@ public class Level4_Unlocker : MonoBehaviour {
 	// Update is called once per frame
 	void Update() {
 		
-		if (object.Equals(BallReached4, 4)) {
+		if (object.Equals(PlayerPrefs.GetInt(BallReached4), 4)) {
 			Buy1.active = false;
 			Play1.active = true;
 			Price.active = true;
@@ -31,7 +31,7 @@ public class Level4_Unlocker : MonoBehaviour {
 		}
 		
 		// A stored state of 0 shows the buy button and hides play, price and jewels.
-		if (object.Equals(BallReached4, 0)) {
+		if (object.Equals(PlayerPrefs.GetInt(BallReached4), 0)) {
 			Buy1.active = true;
 			Play1.active = false;
 			Price.active = false;

@@ -25,12 +25,12 @@ public class UnLocker1 : MonoBehaviour {
 
 		// A stored state of 1 shows play, price and jewels; a state of 0 shows only the buy
 		// button.
-		if (object.Equals(BallReached1, 1)) {
+		if (object.Equals(PlayerPrefs.GetInt(BallReached1), 1)) {
 			Buy1.active = false;
 			Play1.active = true;
 			Price.active = true;
 			Jewels.active = true;
-		} else if (object.Equals(BallReached1, 0)) {
+		} else if (object.Equals(PlayerPrefs.GetInt(BallReached1), 0)) {
 			Buy1.active = true;
 			Play1.active = false;
 			Price.active = false;

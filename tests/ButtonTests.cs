@@ -1,3 +1,4 @@
+using System;
 using UnityEngine;
 using Xunit;
 
@@ -65,5 +66,49 @@ public class ButtonTests : EngineTest {
 		Assert.StartsWith("fb://", Application.openedURL);
 		Send(Script<instagramlikeScript>(), "OnClick");
 		Assert.StartsWith("instagram://", Application.openedURL);
+	}
+
+	[Theory]
+	[InlineData(typeof(UnLocker1), 250, 1)]
+	[InlineData(typeof(Level2_Unlocker), 800, 2)]
+	[InlineData(typeof(Level3_Unlocker), 1500, 3)]
+	[InlineData(typeof(Level4_Unlocker), 2000, 4)]
+	[InlineData(typeof(Level5_Unlocker), 2000, 5)]
+	public void ShopSellsBallAboveItsPriceAndShowsIt (Type type, int price, int ball) {
+		var shop = Script(type);
+		string key = "Ball00" + ball;
+		type.GetField("BallReached" + ball).SetValue(shop, key);
+		PlayerPrefs.SetInt(key, 9);
+		PlayerPrefs.SetInt("coin11", price);
+		Send(shop, "OnClick");
+		Assert.Equal(price, PlayerPrefs.GetInt("coin11"));
+		Assert.Equal(9, PlayerPrefs.GetInt(key));
+		Assert.Null(Application.loadedLevelName);
+
+		PlayerPrefs.SetInt("coin11", price - 1);
+		Send(shop, "OnClick");
+		Assert.Equal(price - 1, PlayerPrefs.GetInt("coin11"));
+		Assert.Equal(0, PlayerPrefs.GetInt(key));
+		Look(shop, bought: true);
+		Send(shop, "Update");
+		// Level3_Unlocker's Update has no branch for 0, so it shows the ball as it was.
+		Assert.Equal(ball != 3, Field(shop, "Buy1").active);
+		Assert.Equal(ball == 3, Field(shop, "Play1").active || Field(shop, "Price").active || Field(shop, "Jewels").active);
+
+		PlayerPrefs.SetInt("coin11", price + 100);
+		Send(shop, "OnClick");
+		Assert.Equal(100, PlayerPrefs.GetInt("coin11"));
+		Assert.Equal(ball, PlayerPrefs.GetInt(key));
+		Assert.Equal("Mission", Application.loadedLevelName);
+		Look(shop, bought: false);
+		Send(shop, "Update");
+		Assert.False(Field(shop, "Buy1").active);
+		Assert.True(Field(shop, "Play1").active && Field(shop, "Price").active && Field(shop, "Jewels").active);
+	}
+
+	// Sets the shop's buttons to how they look for a bought ball, or for one not bought.
+	static void Look (MonoBehaviour shop, bool bought) {
+		Field(shop, "Buy1").active = !bought;
+		Field(shop, "Play1").active = Field(shop, "Price").active = Field(shop, "Jewels").active = bought;
 	}
 }
