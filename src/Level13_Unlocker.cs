@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Touching this object saves the value 12 under "SavedLevelm12", then loads the next scene.
+/// Touching this object saves level 13 as reached, then loads the next scene.
 /// </summary>
 public class Level13_Unlocker : MonoBehaviour {
 	public string LevelLoad1;
@@ -17,9 +17,9 @@ public class Level13_Unlocker : MonoBehaviour {
 	void OnCollisionEnter (Collision other){
 		if (other.gameObject.tag == "Player") {
 			
-			// LevelsLocks reads this key and value as opening level 13.
-			PlayerPrefs.SetInt("SavedLevelm12", 12);
-			Debug.Log ("SavedLevel = 12");
+			// The value must equal 13 for LevelsLocks to open level 14.
+			PlayerPrefs.SetInt("SavedLevelm13", 13);
+			Debug.Log ("SavedLevel = 13");
 			Application.LoadLevel(LevelLoad1);
 			
 		}

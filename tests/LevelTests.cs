@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using UnityEngine;
 using Xunit;
@@ -14,6 +15,23 @@ public class LevelTests : EngineTest {
 		goal.gameObject.SendMessage("OnCollisionEnter", Player());
 		Assert.Equal(1, PlayerPrefs.GetInt("SavedLevelm1"));
 		Assert.Equal("LevelMap", Application.loadedLevelName);
+	}
+
+	[Fact]
+	public void GoalsOfLevels12And13OpenTheNextLevels () {
+		foreach (Type type in new[] { typeof(Level12_Unlocker), typeof(Level13_Unlocker) }) {
+			var goal = Script(type);
+			type.GetField("LevelLoad1").SetValue(goal, "LevelMap");
+			Application.loadedLevelName = null;
+			goal.gameObject.SendMessage("OnCollisionEnter", Player());
+			Assert.Equal("LevelMap", Application.loadedLevelName);
+		}
+		Assert.Equal(12, PlayerPrefs.GetInt("SavedLevelm12"));
+		Assert.Equal(13, PlayerPrefs.GetInt("SavedLevelm13"));
+		var map = Script<LevelsLocks>();
+		Send(map, "Main", "Update");
+		Assert.True(map.level13Collider.active && map.level14Collider.active);
+		Assert.False(map.level13ColliderLock.active || map.level14ColliderLock.active);
 	}
 
 	[Fact]
