@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Checks for a tap each frame and does nothing with it.
+/// Plays this object's AudioSource on each tap.
 /// </summary>
 public class touchsound : MonoBehaviour {
 	// Use this for initialization
@@ -11,6 +11,7 @@ public class touchsound : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 		if(Input.GetMouseButtonDown(0)){
+			GetComponent<AudioSource>().Play();
 		}
 	}
 }

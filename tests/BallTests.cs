@@ -22,6 +22,17 @@ public class BallTests : EngineTest {
 	}
 
 	[Fact]
+	public void TapPlaysTouchSound () {
+		var touch = Script<touchsound>();
+		var audio = touch.gameObject.AddComponent<AudioSource>();
+		Send(touch, "Update");
+		Assert.False(audio.isPlaying);
+		Input.tapped = true;
+		Send(touch, "Update");
+		Assert.True(audio.isPlaying);
+	}
+
+	[Fact]
 	public void MenuReadsFirstBall () {
 		PlayerPrefs.SetInt("Ball001", 1);
 		var menu = Script<WaitForSecondsMenu>();
