@@ -87,7 +87,8 @@ public class Host {
 
 	void Act (string[] words) {
 		GameObject target = null;
-		if (words[0] != "tap" && words[0] != "frame" && words[0] != "pref" && words.Length > 1 && !objects.TryGetValue(words[1], out target)) {
+		bool named = words[0] == "click" || words[0] == "touch" || words[0] == "show";
+		if (named && words.Length > 1 && !objects.TryGetValue(words[1], out target)) {
 			Console.WriteLine("unknown object: " + words[1]);
 			return;
 		}
