@@ -27,11 +27,11 @@ public class SoundLock : MonoBehaviour {
 		// result in the same frame.
 		if (levelReached2 == 2) {
 			Music.active = true;
-			MusicLocked.active = true;
+			MusicLocked.active = false;
 		}
 		else if (levelReached2 == 0) {
 			Music.active = true;
-			MusicLocked.active = false;
+			MusicLocked.active = true;
 		}
 
 	}

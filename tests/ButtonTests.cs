@@ -39,16 +39,19 @@ public class ButtonTests : EngineTest {
 	[Fact]
 	public void MusicLockFollowsSecondFlagLast () {
 		var soundLock = Script<SoundLock>();
+		Send(soundLock, "Main", "Update");
+		Assert.True(soundLock.Music.active && soundLock.MusicLocked.active);
+
 		Send(Script<SoundUnLocker>(), "OnClick");
 		Send(soundLock, "Main", "Update");
 		Assert.Equal(1, soundLock.levelReached1);
-		Assert.True(soundLock.Music.active);
-		Assert.False(soundLock.MusicLocked.active);
+		Assert.True(soundLock.Music.active && soundLock.MusicLocked.active);
 
 		Send(Script<SoundUnLocker1>(), "OnClick");
 		Send(soundLock, "Main", "Update");
 		Assert.Equal(2, soundLock.levelReached2);
-		Assert.True(soundLock.Music.active && soundLock.MusicLocked.active);
+		Assert.True(soundLock.Music.active);
+		Assert.False(soundLock.MusicLocked.active);
 	}
 
 	[Fact]
