@@ -6,24 +6,19 @@ using UnityEngine;
 public class RotateBall : MonoBehaviour {
 	
 	private Transform thisObj;
-	public float rotSpeed;
+	// Default rotation speed of 1 degree per second.
+	public float rotSpeed = 1f;
 	// Use this for initialization
-
-	public RotateBall()
-	{
-		// Default rotation speed of 1 degree per second.
-		this.rotSpeed = 1f;
-	}
 	
 	void Start () 
 	{
-		this.thisObj = this.transform;
+		thisObj = transform;
 	}
 	
 	// Update is called once per frame
 	void Update () 
 	{
 		// Scales by frame time, so the turn rate does not depend on frame rate.
-		this.thisObj.Rotate(0, (Time.deltaTime * this.rotSpeed), 0);
+		thisObj.Rotate(0, Time.deltaTime * rotSpeed, 0);
 	}
 }
